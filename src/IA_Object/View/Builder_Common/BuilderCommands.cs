@@ -159,46 +159,46 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.Builder.Common.Commands
 
     public class ModifierCopyCommandArgs
     {
-        private ICollection<UIElement> listSelectedComponents;
+        private ICollection<UIElement> selectedComponents;
 
         public ModifierCopyCommandArgs(ICollection<UIElement> selectedComponents)
         {
-            listSelectedComponents = selectedComponents;
+            this.selectedComponents = selectedComponents;
         }
 
         public ICollection<UIElement> SelectedComponents
         {
-            get { return listSelectedComponents; }
+            get { return selectedComponents; }
         }
     }
 
     public class ModifierPasteCommandArgs
     {
-        private ICollection<UIElement> listSelectedComponents;
+        private ICollection<UIElement> selectedComponents;
 
         public ModifierPasteCommandArgs(ICollection<UIElement> selectedComponents)
         {
-            listSelectedComponents = selectedComponents;
+            this.selectedComponents = selectedComponents;
         }
 
         public ICollection<UIElement> SelectedComponents
         {
-            get { return listSelectedComponents; }
+            get { return selectedComponents; }
         }
     }
 
     public class ModifierRemoveAllCommandArgs
     {
-        private ICollection<UIElement> listSelectedComponents;
+        private ICollection<UIElement> selectedComponents;
 
         public ModifierRemoveAllCommandArgs(ICollection<UIElement> selectedComponents)
         {
-            listSelectedComponents = selectedComponents;
+            this.selectedComponents = selectedComponents;
         }
 
         public ICollection<UIElement> SelectedComponents
         {
-            get { return listSelectedComponents; }
+            get { return selectedComponents; }
         }
     }
 
